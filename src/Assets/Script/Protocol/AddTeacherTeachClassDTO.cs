@@ -1,0 +1,11 @@
+using System;
+
+[Serializable]
+public class AddTeacherTeachClassDTO
+{
+    public string TeacherAccount;
+    public int SchoolID;
+    public int ClassID;
+    public int TeacherID;
+
+}

@@ -1,0 +1,9 @@
+using System;
+using System.Collections.Generic;
+
+[Serializable]
+public class ExamHistoryDTO
+{
+    public  Dictionary<int, ExamDTO> ExamList = new Dictionary<int,ExamDTO>();
+   
+}

@@ -1,0 +1,7 @@
+using System;
+[Serializable]
+public class FileBytesDTO
+{
+    public String FilePath = null;
+    public byte[] FileBytes;
+}

@@ -1,0 +1,5 @@
+public class SingelChar
+{
+    public int Orde;
+    public string singelchar;
+}
