@@ -5,7 +5,7 @@ public class MyInformationDTO
 {
     public string Name = "没有名字";
     public bool isboy = false;
-    public int Id=000;
+    public int Id = 0;
 
     public bool HasMisi = false;
     public bool hasbindstudent = false;

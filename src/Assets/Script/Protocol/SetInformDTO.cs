@@ -3,7 +3,7 @@ using System;
 public class SetInformDTO
 {
     public string Name = "没有名字";
-    public int Id = 000;
+    public int Id = 0;
     public string Account = null;
     public bool isboy = false;
 
